@@ -627,9 +627,9 @@ namespace Tester
                 if (lapPicker.Text != "")
                 {
                     lapVal = Int32.Parse(lapPicker.Text);
-                    // The lowest listed lap maps to segment 0, which starts at row 0. lapOffset
-                    // counts segments from there.
-                    int lapOffset = lapVal - globalVars.lapRange.Min();
+                    // Segment 0 starts at row 0 and is the first logged lap, one below the lowest
+                    // listed lap. lapOffset counts segments from there.
+                    int lapOffset = lapVal - globalVars.lapRange.Min() + 1;
                     List<int> offsetList = new List<int>();
                     int lapCount = 0;
                     double prevLap = -1;
