@@ -33,6 +33,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         Rectangle PlotArea => new Rectangle(50, 30, Math.Max(1, Width - 70), Math.Max(1, Height - 60));
 
+        static float XOf(double index, Rectangle plot, int count) => plot.Left + (float)(index * plot.Width / (count - 1));
+
         int PointCount => Series.Count == 0 ? 0 : Series.Max(s => s.Points.Count);
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -54,7 +56,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Rectangle plot = PlotArea;
             g.DrawRectangle(Pens.Black, plot);
             List<Series> shown = Series.Where(s => s.Enabled).ToList();
-            List<double> ys = shown.SelectMany(s => s.Points.Select(p => p[1])).ToList();
+            List<double> ys = shown.SelectMany(s => s.Points.Select(p => p[1])).DefaultIfEmpty().ToList();
+            double min = ys.Min(), span = Math.Max(ys.Max() - min, 1e-9);
             int count = PointCount;
             float legendX = plot.Left;
             foreach (Series s in shown)
@@ -65,10 +68,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     g.DrawString(s.Name, Font, brush, legendX, 8);
                 }
                 legendX += g.MeasureString(s.Name, Font).Width + 12;
-                if (s.Points.Count < 2 || ys.Count == 0) continue;
-                double min = ys.Min(), span = Math.Max(ys.Max() - min, 1e-9);
-                PointF[] line = s.Points.Select((p, i) => new PointF(
-                    plot.Left + (float)(i * plot.Width / (double)Math.Max(1, count - 1)),
+                if (s.Points.Count < 2) continue;
+                PointF[] line = s.Points.Select((p, i) => new PointF(XOf(i, plot, count),
                     plot.Bottom - (float)((p[1] - min) / span * plot.Height))).ToArray();
                 using (Pen pen = new Pen(colour))
                 {
@@ -78,7 +79,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             ChartArea area = ChartAreas.FirstOrDefault();
             if (area != null && !double.IsNaN(area.CursorX.Position) && count > 1)
             {
-                float x = plot.Left + (float)(area.CursorX.Position * plot.Width / (count - 1));
+                float x = XOf(area.CursorX.Position, plot, count);
                 g.DrawLine(Pens.Red, x, plot.Top, x, plot.Bottom);
             }
         }

@@ -22,6 +22,7 @@ namespace MonsterMaker.Tests
         static readonly string[] Header = { "Lap Number", "Lap Time[ms]", "Engine[rpm]", "AccLat[G]", "AccLong[G]", "AccVert[G]",
             "DampFL[mm]", "DampFR[mm]", "DampRL[mm]", "DampRR[mm]", "Steer[deg]", "Throttle[%]", "Speed[kph]", "AirSpeed[kph]",
             "LoadFL[kgf]", "LoadFR[kgf]", "LoadRL[kgf]", "LoadRR[kgf]", "Altitude[m]" };
+        static readonly string[] Names = Header.Select(h => h.Split('[')[0]).ToArray();
         const int Rows = 30;
         readonly string dir;
         readonly string input;
@@ -69,6 +70,9 @@ namespace MonsterMaker.Tests
         static T Get<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
+        static IEnumerable<ComboBox> Pickers(Form1 f) =>
+            typeof(Form1).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(ComboBox)).Select(x => (ComboBox)x.GetValue(f));
+
         ComboBox Picker(string name) => Get<ComboBox>(form, name);
         string OutBox => Get<TextBox>(form, "outBox").Text;
         void Press(string button) => Get<Button>(form, button).PerformClick();
@@ -80,10 +84,7 @@ namespace MonsterMaker.Tests
             globalVars.unitImport = new Dictionary<string, string>();
             zero.zeroChans = new List<string>();
             zero.position = -1;
-            foreach (FieldInfo field in typeof(Form1).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(ComboBox)))
-            {
-                ((ComboBox)field.GetValue(f)).Items.Clear();
-            }
+            foreach (ComboBox picker in Pickers(f)) picker.Items.Clear();
             f.Generate(input);
             Get<Label>(f, "outputFileLabel").Text = output;
         }
@@ -112,11 +113,9 @@ namespace MonsterMaker.Tests
         {
             Open(form);
 
-            string[] names = Header.Select(h => h.Split('[')[0]).ToArray();
-            foreach (FieldInfo field in typeof(Form1).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                .Where(x => x.FieldType == typeof(ComboBox) && x.Name != "lapPicker"))
+            foreach (ComboBox picker in Pickers(form).Where(x => x.Name != "lapPicker"))
             {
-                Assert.Equal(names, ((ComboBox)field.GetValue(form)).Items.Cast<string>());
+                Assert.Equal(Names, picker.Items.Cast<string>());
             }
             Assert.Equal("kph", globalVars.unitImport["Speed"]);
             Assert.Equal("-", globalVars.unitImport["Lap Number"]);
@@ -237,7 +236,7 @@ namespace MonsterMaker.Tests
                 Assert.Equal(Rows, chart.Series[series].Points.Count);
             }
             Assert.Equal(Value(9, 7), chart.Series["RR Damper"].Points[7][1]);
-            Assert.Equal(Header.Select(h => h.Split('[')[0]), window.zeroBox.Items.Cast<string>());
+            Assert.Equal(Names, window.zeroBox.Items.Cast<string>());
 
             window.zeroBox.SetItemChecked(window.zeroBox.Items.IndexOf("DampFR"), true);
             MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
