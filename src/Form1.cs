@@ -194,10 +194,9 @@ namespace Tester
             {
                 List<string> vals = new List<string>();
                 globalVars.prevSetting.TryGetValue(line, out vals);
-                // Each line is the key followed by vals[0] to vals[20]. The list for every stored
-                // key must therefore hold at least 21 values.
-                writer.WriteLine(line + "\t" + vals[0] + "\t" + vals[1] + "\t" + vals[2] + "\t" + vals[3] + "\t" + vals[4] + "\t" + vals[5] + "\t" + vals[6] + "\t" + vals[7] + "\t" + vals[8] +
-                    "\t" + vals[9] + "\t" + vals[10] + "\t" + vals[11] + "\t" + vals[12] + "\t" + vals[13] + "\t" + vals[14] + "\t" + vals[15] + "\t" + vals[16] + "\t" + vals[17] + "\t" + vals[18] + "\t" + vals[19] + "\t" + vals[20]);
+                // Each line is the key followed by all its stored values, so an older 19-value
+                // entry is written back as it was read.
+                writer.WriteLine(line + "\t" + String.Join("\t", vals));
             }
             writer.Close();
 

@@ -27,7 +27,7 @@ namespace MonsterMaker.Tests
         readonly string dir;
         readonly string input;
         readonly string output;
-        readonly Form1 form;
+        Form1 form;
 
         public MainWindowTests()
         {
@@ -129,12 +129,17 @@ namespace MonsterMaker.Tests
         [Fact]
         public void TheMappingIsSavedAfterCreateMonsterAndRestoredForTheSameCar()
         {
+            string older = "old\t" + string.Join("\t", Enumerable.Repeat("Speed", 19)); // saved before altitude was added
+            File.WriteAllLines("userSettings.ini", new[] { older });
+            form = NewForm();
             Open(form);
             MapRequired();
             MapOptional();
             Press("createMonster");
 
-            string[] saved = File.ReadAllLines("userSettings.ini").Single().Split('\t');
+            string[] lines = File.ReadAllLines("userSettings.ini");
+            Assert.Equal(older, lines[0]);
+            string[] saved = lines[1].Split('\t');
             Assert.Equal("car", saved[0]);
             Assert.Equal(21, saved.Length - 1);
 
