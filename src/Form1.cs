@@ -328,6 +328,7 @@ namespace Tester
             useAirSpeed.Checked = false;
             useAccelZ.Checked = false;
             useLoads.Checked = false;
+            useAlt.Checked = false;
             throttlePicker.Text = "";
             steerPicker.Text = "";
             flDampPicker.Text = "";

@@ -150,6 +150,11 @@ namespace MonsterMaker.Tests
             Assert.Equal("LoadRR", Get<ComboBox>(again, "rrLoadPicker").Text);
             Assert.Equal("Altitude", Get<ComboBox>(again, "altPicker").Text);
             foreach (string box in new[] { "useAirSpeed", "useAccelZ", "useLoads", "useAlt" }) Assert.True(Get<CheckBox>(again, box).Checked, box);
+
+            File.WriteAllText(input, File.ReadAllText(input).Replace("CarName\tcar", "CarName\tother"));
+            Open(again);
+            Assert.Equal("", Get<ComboBox>(again, "rpmPicker").Text);
+            foreach (string box in new[] { "useAirSpeed", "useAccelZ", "useLoads", "useAlt" }) Assert.False(Get<CheckBox>(again, box).Checked, box);
         }
 
         [Fact]
