@@ -13,11 +13,14 @@ namespace Tester
         public Form1()
         {
             InitializeComponent();
-            // The shared collections must exist before loadSettings, which adds to prevSetting.
+            // The shared collections must exist before loadSettings, which adds to prevSetting, and
+            // before Zero Channels or Create Monster is pressed with no file open.
             globalVars.ChannelData = new Dictionary<String, List<double>>();
             globalVars.lapRange = new List<int>();
             globalVars.unitImport = new Dictionary<string, string>();
             globalVars.prevSetting = new Dictionary<string, List<string>>();
+            globalVars.channelList = new String[0];
+            zero.zeroChans = new List<String>();
             loadSettings();
         }
 

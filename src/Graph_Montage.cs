@@ -97,34 +97,34 @@ namespace Tester
             globalVars.ChannelData.TryGetValue(pickerVals.rrLoad, out tempRrLoad);
 
             // X is the sample index, so a cursor position on the chart maps straight to a position
-            // in the ChannelData list.
+            // in the ChannelData list. A channel that was not found plots nothing.
             int i = 0;
-            foreach (double speed in tempSpeed){
+            foreach (double speed in tempSpeed ?? new List<double>()){
                 chart1.Series["Speed"].Points.AddXY(i, speed);
                 i++;
             }
             i = 0;
-            foreach (double steer in tempSteer){
+            foreach (double steer in tempSteer ?? new List<double>()){
                 chart1.Series["Steer"].Points.AddXY(i, steer);
                 i++;
             }
             i = 0;
-            foreach (double flDamp in tempFLDamp){
+            foreach (double flDamp in tempFLDamp ?? new List<double>()){
                 chart1.Series["FL Damper"].Points.AddXY(i, flDamp);
                 i++;
             }
             i = 0;
-            foreach (double frDamp in tempFRDamp){
+            foreach (double frDamp in tempFRDamp ?? new List<double>()){
                 chart1.Series["FR Damper"].Points.AddXY(i, frDamp);
                 i++;
             }
             i = 0;
-            foreach (double rlDamp in tempRLDamp){
+            foreach (double rlDamp in tempRLDamp ?? new List<double>()){
                 chart1.Series["RL Damper"].Points.AddXY(i, rlDamp);
                 i++;
             }
             i = 0;
-            foreach (double rrDamp in tempRRDamp){
+            foreach (double rrDamp in tempRRDamp ?? new List<double>()){
                 chart1.Series["RR Damper"].Points.AddXY(i, rrDamp);
                 i++;
             }
@@ -155,7 +155,9 @@ namespace Tester
             }
 
             // The cursor set here is what the click handler shows and what the Select button
-            // stores as the zero position.
+            // stores as the zero position. It starts on the first sample, so Select before any
+            // click stores row 0.
+            chart1.ChartAreas[0].CursorX.Position = 0;
             chart1.ChartAreas[0].CursorX.IsUserEnabled = true;
             chart1.ChartAreas[0].CursorX.IsUserSelectionEnabled = true;
             chart1.ChartAreas[0].AxisX.ScaleView.Zoomable = true;

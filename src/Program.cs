@@ -65,7 +65,7 @@ namespace Tester
     }
 
     /// <summary>
-    /// Filled by the Select button of Zeroing_Control. zeroChans stays null until that button is
+    /// Filled by the Select button of Zeroing_Control. zeroChans is empty until that button is
     /// clicked, and position holds the truncated cursor index.
     /// </summary>
     static class zero

@@ -234,17 +234,28 @@ namespace MonsterMaker.Tests
         [Fact]
         public void ZeroChannelsPicksARowOnTheChartAndCreateMonsterSubtractsIt()
         {
+            globalVars.channelList = null; // as when the program starts
+            form = NewForm();
+            Press("zeroLaunch");
+            var before = Application.OpenForms.OfType<Zeroing_Control>().Single();
+            Assert.Empty(before.zeroBox.Items);
+            before.Close();
+
             Open(form);
             MapRequired();
             MapOptional();
+            Picker("steerPicker").Text = "";
             Press("zeroLaunch");
+            Picker("steerPicker").Text = "Steer";
 
             var window = Application.OpenForms.OfType<Zeroing_Control>().Single();
             var chart = Get<System.Windows.Forms.DataVisualization.Charting.Chart>(window, "chart1");
-            foreach (var series in new[] { "Speed", "Steer", "FL Damper", "RR Damper", "FL Load", "RR Load" })
+            Assert.Empty(chart.Series["Steer"].Points);
+            foreach (var series in new[] { "Speed", "FL Damper", "RR Damper", "FL Load", "RR Load" })
             {
                 Assert.Equal(Rows, chart.Series[series].Points.Count);
             }
+            Assert.Equal(0, chart.ChartAreas[0].CursorX.Position); // what Select stores before a click
             Assert.Equal(Value(9, 7), chart.Series["RR Damper"].Points[7][1]);
             Assert.Equal(Names, window.zeroBox.Items.Cast<string>());
 
