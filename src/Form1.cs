@@ -502,7 +502,8 @@ namespace Tester
             List<Boolean> reverseCheck= new List<Boolean>();
 
             // TryGetValue leaves a list null when its picker names no loaded channel. The required
-            // pickers are tested for empty text only later, at the write step.
+            // pickers are tested for empty text only later, at the write step, so the lap slices
+            // and the distance pass over a null list until then.
             globalVars.ChannelData.TryGetValue("Lap Time", out lapTime);
             globalVars.ChannelData.TryGetValue(rpmPicker.Text, out rpmVals);
             globalVars.ChannelData.TryGetValue(accYPicker.Text, out accYVals);
@@ -675,16 +676,16 @@ namespace Tester
 
                     // The slices all share one row range, so every output column stays
                     // index-aligned with distVals.
-                    rpmVals = (List<double>)rpmVals.GetRange(lapStart, lapEnd - lapStart);
-                    accYVals = (List<double>)accYVals.GetRange(lapStart, lapEnd - lapStart);
-                    accXVals = (List<double>)accXVals.GetRange(lapStart, lapEnd - lapStart);
-                    flDampVals = (List<double>)flDampVals.GetRange(lapStart, lapEnd - lapStart);
-                    frDampVals = (List<double>)frDampVals.GetRange(lapStart, lapEnd - lapStart);
-                    rlDampVals = (List<double>)rlDampVals.GetRange(lapStart, lapEnd - lapStart);
-                    rrDampVals = (List<double>)rrDampVals.GetRange(lapStart, lapEnd - lapStart);
-                    steerVals = (List<double>)steerVals.GetRange(lapStart, lapEnd - lapStart);
-                    throttleVals = (List<double>)throttleVals.GetRange(lapStart, lapEnd - lapStart);
-                    gpsSpeedVals = (List<double>)gpsSpeedVals.GetRange(lapStart, lapEnd - lapStart);
+                    rpmVals = (List<double>)rpmVals?.GetRange(lapStart, lapEnd - lapStart);
+                    accYVals = (List<double>)accYVals?.GetRange(lapStart, lapEnd - lapStart);
+                    accXVals = (List<double>)accXVals?.GetRange(lapStart, lapEnd - lapStart);
+                    flDampVals = (List<double>)flDampVals?.GetRange(lapStart, lapEnd - lapStart);
+                    frDampVals = (List<double>)frDampVals?.GetRange(lapStart, lapEnd - lapStart);
+                    rlDampVals = (List<double>)rlDampVals?.GetRange(lapStart, lapEnd - lapStart);
+                    rrDampVals = (List<double>)rrDampVals?.GetRange(lapStart, lapEnd - lapStart);
+                    steerVals = (List<double>)steerVals?.GetRange(lapStart, lapEnd - lapStart);
+                    throttleVals = (List<double>)throttleVals?.GetRange(lapStart, lapEnd - lapStart);
+                    gpsSpeedVals = (List<double>)gpsSpeedVals?.GetRange(lapStart, lapEnd - lapStart);
                     if (useAlt.Checked)
                     {
                         altVals = (List<double>)altVals.GetRange(lapStart, lapEnd - lapStart);
@@ -708,7 +709,7 @@ namespace Tester
             }
             // Distance always comes from the chosen speed channel, after lap slicing, so the
             // output starts at 0 m. The distance picker is not used here.
-            distVals = calcDistance(gpsSpeedVals);
+            distVals = calcDistance(gpsSpeedVals ?? new List<double>());
 
             // Only the ten required pickers are checked. Optional channels depend on their
             // checkboxes alone.

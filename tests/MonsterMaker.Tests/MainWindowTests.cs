@@ -280,11 +280,24 @@ namespace MonsterMaker.Tests
         [Fact]
         public void CreateMonsterWithARequiredChannelMissingWritesNothing()
         {
+            zero.zeroChans = null; // as when the program starts
+            form = NewForm();
+            Get<Label>(form, "outputFileLabel").Text = output;
+            Press("createMonster");
+            Assert.Equal("Please select required channels!", OutBox);
+
             Open(form);
             MapRequired();
             Picker("rpmPicker").Text = "";
             Press("createMonster");
+            Assert.Equal("Please select required channels!", OutBox);
 
+            Map("rpmPicker", "Engine", "speedPicker", "");
+            Press("createMonster");
+            Assert.Equal("Please select required channels!", OutBox);
+
+            Picker("lapPicker").Text = "2";
+            Press("createMonster");
             Assert.Equal("Please select required channels!", OutBox);
             Assert.False(File.Exists(output));
         }
