@@ -720,6 +720,8 @@ namespace Tester
                 // throttle and speed. Then come four load columns, then air speed, then accZ,
                 // which appears only when checked.
                 StreamWriter monsterWriter = new StreamWriter(outputFileLabel.Text);
+                // using closes the file even when a list is null and the loop throws.
+                using (monsterWriter)
                 for (int x = 0; x < distVals.Count; x++)
                 {
                     //Write Required Fields
@@ -772,6 +774,7 @@ namespace Tester
                     // becomes "run-alt.txt".
                     StreamWriter altWriter = new StreamWriter(outputFileLabel.Text.Substring(0, outputFileLabel.Text.Length - 4) + "-alt.txt");
                     int count = 0;
+                    using (altWriter)
                     foreach (double x in distVals)
                     {
                         altWriter.Write(x.ToString() + "\t" + (altVals[count] - zeroing[16]).ToString());
