@@ -23,6 +23,7 @@ namespace MonsterMaker.Tests
             "DampFL[mm]", "DampFR[mm]", "DampRL[mm]", "DampRR[mm]", "Steer[deg]", "Throttle[%]", "Speed[kph]", "AirSpeed[kph]",
             "LoadFL[kgf]", "LoadFR[kgf]", "LoadRL[kgf]", "LoadRR[kgf]", "Altitude[m]" };
         static readonly string[] Names = Header.Select(h => h.Split('[')[0]).ToArray();
+        static readonly string[] OptionBoxes = { "useAirSpeed", "useAccelZ", "useLoads", "useAlt" };
         const int Rows = 30;
         readonly string dir;
         readonly string input;
@@ -102,7 +103,7 @@ namespace MonsterMaker.Tests
         {
             Map("airSpeedPicker", "AirSpeed", "accZPicker", "AccVert", "flLoadPicker", "LoadFL", "frLoadPicker", "LoadFR",
                 "rlLoadPicker", "LoadRL", "rrLoadPicker", "LoadRR", "altPicker", "Altitude");
-            foreach (string box in new[] { "useAirSpeed", "useAccelZ", "useLoads", "useAlt" }) Get<CheckBox>(form, box).Checked = true;
+            foreach (string box in OptionBoxes) Get<CheckBox>(form, box).Checked = true;
         }
 
         static List<double[]> Read(string path) =>
@@ -149,12 +150,12 @@ namespace MonsterMaker.Tests
             Assert.Equal("Speed", Get<ComboBox>(again, "speedPicker").Text);
             Assert.Equal("LoadRR", Get<ComboBox>(again, "rrLoadPicker").Text);
             Assert.Equal("Altitude", Get<ComboBox>(again, "altPicker").Text);
-            foreach (string box in new[] { "useAirSpeed", "useAccelZ", "useLoads", "useAlt" }) Assert.True(Get<CheckBox>(again, box).Checked, box);
+            foreach (string box in OptionBoxes) Assert.True(Get<CheckBox>(again, box).Checked, box);
 
             File.WriteAllText(input, File.ReadAllText(input).Replace("CarName\tcar", "CarName\tother"));
             Open(again);
             Assert.Equal("", Get<ComboBox>(again, "rpmPicker").Text);
-            foreach (string box in new[] { "useAirSpeed", "useAccelZ", "useLoads", "useAlt" }) Assert.False(Get<CheckBox>(again, box).Checked, box);
+            foreach (string box in OptionBoxes) Assert.False(Get<CheckBox>(again, box).Checked, box);
         }
 
         [Fact]
