@@ -676,34 +676,34 @@ namespace Tester
 
                     // The slices all share one row range, so every output column stays
                     // index-aligned with distVals.
-                    rpmVals = (List<double>)rpmVals?.GetRange(lapStart, lapEnd - lapStart);
-                    accYVals = (List<double>)accYVals?.GetRange(lapStart, lapEnd - lapStart);
-                    accXVals = (List<double>)accXVals?.GetRange(lapStart, lapEnd - lapStart);
-                    flDampVals = (List<double>)flDampVals?.GetRange(lapStart, lapEnd - lapStart);
-                    frDampVals = (List<double>)frDampVals?.GetRange(lapStart, lapEnd - lapStart);
-                    rlDampVals = (List<double>)rlDampVals?.GetRange(lapStart, lapEnd - lapStart);
-                    rrDampVals = (List<double>)rrDampVals?.GetRange(lapStart, lapEnd - lapStart);
-                    steerVals = (List<double>)steerVals?.GetRange(lapStart, lapEnd - lapStart);
-                    throttleVals = (List<double>)throttleVals?.GetRange(lapStart, lapEnd - lapStart);
-                    gpsSpeedVals = (List<double>)gpsSpeedVals?.GetRange(lapStart, lapEnd - lapStart);
+                    rpmVals = rpmVals?.GetRange(lapStart, lapEnd - lapStart);
+                    accYVals = accYVals?.GetRange(lapStart, lapEnd - lapStart);
+                    accXVals = accXVals?.GetRange(lapStart, lapEnd - lapStart);
+                    flDampVals = flDampVals?.GetRange(lapStart, lapEnd - lapStart);
+                    frDampVals = frDampVals?.GetRange(lapStart, lapEnd - lapStart);
+                    rlDampVals = rlDampVals?.GetRange(lapStart, lapEnd - lapStart);
+                    rrDampVals = rrDampVals?.GetRange(lapStart, lapEnd - lapStart);
+                    steerVals = steerVals?.GetRange(lapStart, lapEnd - lapStart);
+                    throttleVals = throttleVals?.GetRange(lapStart, lapEnd - lapStart);
+                    gpsSpeedVals = gpsSpeedVals?.GetRange(lapStart, lapEnd - lapStart);
                     if (useAlt.Checked)
                     {
-                        altVals = (List<double>)altVals.GetRange(lapStart, lapEnd - lapStart);
+                        altVals = altVals.GetRange(lapStart, lapEnd - lapStart);
                     }
                     if (useAirSpeed.Checked)
                     {
-                        airSpeedVals = (List<double>)airSpeedVals.GetRange(lapStart, lapEnd - lapStart);
+                        airSpeedVals = airSpeedVals.GetRange(lapStart, lapEnd - lapStart);
                     }
                     if (useAccelZ.Checked)
                     {
-                        accZVals = (List<double>)accZVals.GetRange(lapStart, lapEnd - lapStart);
+                        accZVals = accZVals.GetRange(lapStart, lapEnd - lapStart);
                     }
                     if (useLoads.Checked)
                     {
-                        flLoadVals = (List<double>)flLoadVals.GetRange(lapStart, lapEnd - lapStart);
-                        frLoadVals = (List<double>)frLoadVals.GetRange(lapStart, lapEnd - lapStart);
-                        rlLoadVals = (List<double>)rlLoadVals.GetRange(lapStart, lapEnd - lapStart);
-                        rrLoadVals = (List<double>)rrLoadVals.GetRange(lapStart, lapEnd - lapStart);
+                        flLoadVals = flLoadVals.GetRange(lapStart, lapEnd - lapStart);
+                        frLoadVals = frLoadVals.GetRange(lapStart, lapEnd - lapStart);
+                        rlLoadVals = rlLoadVals.GetRange(lapStart, lapEnd - lapStart);
+                        rrLoadVals = rrLoadVals.GetRange(lapStart, lapEnd - lapStart);
                     }
                 }
             }
