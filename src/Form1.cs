@@ -458,12 +458,10 @@ namespace Tester
                 lapStart = (Int32)lapCounts[0] + 1;
                 lapEnd = (Int32)(lapCounts.Max());
                 lapPicker.Enabled = true;
-                int offsetCount = 0;
                 foreach (int lapNum in Enumerable.Range(lapStart, lapEnd - lapStart + 1).ToList())
                 {
                     globalVars.lapRange.Add(lapNum);
                     rangeVals.Add(lapNum.ToString());
-                    offsetCount += 1;
                 }
                 lapPicker.Items.AddRange(rangeVals.ToArray());
             }
@@ -497,9 +495,7 @@ namespace Tester
             List<double> rlLoadVals= new List<double>();
             List<double> rrLoadVals= new List<double>();
             List<double> lapTime;
-            List<double> lapCounts = new List<double>();
             List<double> altVals= new List<double>();
-            List<Boolean> reverseCheck= new List<Boolean>();
 
             // TryGetValue leaves a list null when its picker names no loaded channel. The required
             // pickers are tested for empty text only later, at the write step, so the lap slices
@@ -663,8 +659,6 @@ namespace Tester
                         lapCount++;
                     }
                     offsetList.Add(lapCount);
-                    //Lap Starting records for zeroing
-                    globalVars.ChannelData.TryGetValue("Lap Number", out lapCounts);
                     lapStart = offsetList[lapOffset];
                     lapEnd = offsetList[lapOffset + 1];
 
@@ -860,7 +854,6 @@ namespace Tester
             List<double> holding = new List<double>();
             // filterSteps allows 0 to 10 s in 0.01 s steps, which is 0 to 500 samples.
             int steps = Math.Max(1, (int)(secs / 0.02)); //convert time(s) into samples
-            int count = 0;
             foreach (double x in input)
             {
                 if (holding.Count == steps)
