@@ -195,7 +195,7 @@ namespace Tester
             StreamWriter writer = new StreamWriter(filepath);
             foreach (string line in globalVars.prevSetting.Keys)
             {
-                List<string> vals = new List<string>();
+                List<string> vals;
                 globalVars.prevSetting.TryGetValue(line, out vals);
                 // Each line is the key followed by all its stored values, so an older 19-value
                 // entry is written back as it was read.
@@ -319,7 +319,6 @@ namespace Tester
             altPicker.Items.AddRange(channelList);
             filterPicker.Items.AddRange(channelList);
             //Loads previous selection.
-            prevSettings = new List<string>();
             // Selections are cleared first so a previous file's choices don't carry over. A saved
             // channel name is restored only if the current file contains it.
             rpmPicker.Text = "";
@@ -445,7 +444,6 @@ namespace Tester
             globalVars.channelList = channelList;
 
             //Create list of laps in file
-            lapCounts = new List<double>();
             rangeVals = new List<string>();
             // The lap picker is enabled only when a "Lap Number" channel exists. Otherwise
             // createMonster writes the whole file.
@@ -803,9 +801,9 @@ namespace Tester
         /// </summary>
         private void filterButton_Click(object sender, EventArgs e)
         {
-            List<double> toFilter = new List<double>();
-            String unit = "";
-            String filtName = "";
+            List<double> toFilter;
+            String unit;
+            String filtName;
             globalVars.ChannelData.TryGetValue(filterPicker.Text, out toFilter);
             globalVars.unitImport.TryGetValue(filterPicker.Text, out unit);
             // Filtered names look like "<channel><secs> filt", for example "Speed0.50 filt".

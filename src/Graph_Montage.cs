@@ -63,37 +63,36 @@ namespace Tester
             zeroBox.Items.AddRange(globalVars.channelList);
             
             //These are to plot initial speed
-            List<double> tempSpeed = new List<double>();
-            // TryGetValue always assigns its out list and sets it to null when the key is absent,
-            // so the empty list created above is always replaced. A null pickerVals key throws
-            // instead.
+            List<double> tempSpeed;
+            // TryGetValue sets its out list to null when the key is absent. A null pickerVals key
+            // throws instead.
             globalVars.ChannelData.TryGetValue(pickerVals.speed, out tempSpeed);
           
-            List<double> tempSteer = new List<double>();
+            List<double> tempSteer;
             globalVars.ChannelData.TryGetValue(pickerVals.steerWheel, out tempSteer);
           
-            List<double> tempFLDamp = new List<double>();
+            List<double> tempFLDamp;
             globalVars.ChannelData.TryGetValue(pickerVals.flDamp, out tempFLDamp);
           
-            List<double> tempFRDamp = new List<double>();
+            List<double> tempFRDamp;
             globalVars.ChannelData.TryGetValue(pickerVals.frDamp, out tempFRDamp);
           
-            List<double> tempRLDamp = new List<double>();
+            List<double> tempRLDamp;
             globalVars.ChannelData.TryGetValue(pickerVals.rlDamp, out tempRLDamp);
           
-            List<double> tempRRDamp = new List<double>();
+            List<double> tempRRDamp;
             globalVars.ChannelData.TryGetValue(pickerVals.rrDamp, out tempRRDamp);
 
-            List<double> tempFlLoad = new List<double>();
+            List<double> tempFlLoad;
             globalVars.ChannelData.TryGetValue(pickerVals.flLoad, out tempFlLoad);
 
-            List<double> tempFrLoad = new List<double>();
+            List<double> tempFrLoad;
             globalVars.ChannelData.TryGetValue(pickerVals.frLoad, out tempFrLoad);
 
-            List<double> tempRlLoad = new List<double>();
+            List<double> tempRlLoad;
             globalVars.ChannelData.TryGetValue(pickerVals.rlLoad, out tempRlLoad);
 
-            List<double> tempRrLoad = new List<double>();
+            List<double> tempRrLoad;
             globalVars.ChannelData.TryGetValue(pickerVals.rrLoad, out tempRrLoad);
 
             // X is the sample index, so a cursor position on the chart maps straight to a position
