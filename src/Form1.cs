@@ -193,13 +193,13 @@ namespace Tester
             FileStream fs = File.Create(filepath);
             fs.Close();
             StreamWriter writer = new StreamWriter(filepath);
-            foreach (string line in globalVars.prevSetting.Keys)
+            foreach (string carName in globalVars.prevSetting.Keys)
             {
                 List<string> vals;
-                globalVars.prevSetting.TryGetValue(line, out vals);
-                // Each line is the key followed by all its stored values, so an older 19-value
-                // entry is written back as it was read.
-                writer.WriteLine(line + "\t" + String.Join("\t", vals));
+                globalVars.prevSetting.TryGetValue(carName, out vals);
+                // Each line is the car name followed by all its stored values, so an older
+                // 19-value entry is written back as it was read.
+                writer.WriteLine(carName + "\t" + String.Join("\t", vals));
             }
             writer.Close();
 
