@@ -758,7 +758,6 @@ namespace Tester
                     }
                     monsterWriter.WriteLine();
                 }
-                monsterWriter.Close();
                 //Create altitude file if required
                 if (useAlt.Checked)
                 {
@@ -773,7 +772,6 @@ namespace Tester
                         count++;
                         altWriter.WriteLine();
                     }
-                    altWriter.Close();
                 }
                 outBox.Text = "Monster File Creation Complete! Lap at " + sectionTime.ToString();
                 // Settings are saved only after a file has been written, so mappings are
